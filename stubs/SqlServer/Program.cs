@@ -196,9 +196,7 @@ public static class Program
             reader.ReadByte();
             byte length = reader.ReadByte();
             // A real is widened through its shortest text, so 0.1f matches a stored 0.1.
-            if (length == 4)
-                return double.Parse(reader.ReadSingle().ToString(CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
-            return length == 8 ? reader.ReadDouble() : null;
+            return length == 0 ? null : double.Parse(reader.ReadSingle().ToString(CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
         }
         throw new NotSupportedException("Parameter type " + type + " is not supported.");
     }
@@ -220,80 +218,58 @@ public static class Program
             Done(reply, 0x10, Math.Max(reader.RecordsAffected, 0));
             return;
         }
-        var declared = new string[reader.FieldCount];
-        for (int i = 0; i < reader.FieldCount; i++)
-            declared[i] = reader.GetDataTypeName(i);
-        var rows = new List<object[]>();
-        while (reader.Read())
-        {
-            var row = new object[reader.FieldCount];
-            reader.GetValues(row);
-            rows.Add(row);
-        }
-        // Each column is sent as real, float, bigint or nvarchar(max), by its declared type or
-        // else by its first value.
-        var kinds = new char[reader.FieldCount];
+        // A column declared real is sent as a 4-byte real, every other one as nvarchar(max).
+        var real = new bool[reader.FieldCount];
         reply.Write((byte)0x81);
-        reply.Write((ushort)kinds.Length);
-        for (int i = 0; i < kinds.Length; i++)
+        reply.Write((ushort)real.Length);
+        for (int i = 0; i < real.Length; i++)
         {
-            object first = rows.Find(row => row[i] != DBNull.Value)?[i];
-            kinds[i] = declared[i].Equals("real", StringComparison.OrdinalIgnoreCase) ? 'r' : first is double ? 'f' : first is long ? 'i' : 's';
+            real[i] = reader.GetDataTypeName(i).Equals("real", StringComparison.OrdinalIgnoreCase);
             reply.Write(0);
             reply.Write((ushort)1);
-            if (kinds[i] == 's')
+            if (real[i])
+                reply.Write(new byte[] { 0x6D, 4 });
+            else
             {
                 reply.Write(new byte[] { 0xE7, 0xFF, 0xFF });
                 reply.Write(Collation);
             }
-            else
-                reply.Write(new byte[] { (byte)(kinds[i] == 'i' ? 0x26 : 0x6D), (byte)(kinds[i] == 'r' ? 4 : 8) });
             string name = reader.GetName(i);
             reply.Write((byte)name.Length);
             reply.Write(Encoding.Unicode.GetBytes(name));
         }
-        foreach (object[] row in rows)
+        int count = 0;
+        for (; reader.Read(); count++)
         {
             reply.Write((byte)0xD1);
-            for (int i = 0; i < kinds.Length; i++)
-                WriteValue(reply, kinds[i], row[i]);
+            for (int i = 0; i < real.Length; i++)
+                WriteValue(reply, real[i], reader.GetValue(i));
         }
-        Done(reply, 0x10, rows.Count);
+        Done(reply, 0x10, count);
     }
 
-    static void WriteValue(BinaryWriter reply, char kind, object value)
+    static void WriteValue(BinaryWriter reply, bool real, object value)
     {
-        if (kind == 's')
+        if (real)
         {
-            if (value == DBNull.Value)
-            {
-                reply.Write(ulong.MaxValue);
-                return;
-            }
-            byte[] text = Encoding.Unicode.GetBytes(Convert.ToString(value, CultureInfo.InvariantCulture));
-            reply.Write((ulong)text.Length);
-            if (text.Length > 0)
-            {
-                reply.Write(text.Length);
-                reply.Write(text);
-            }
-            reply.Write(0);
+            reply.Write((byte)(value == DBNull.Value ? 0 : 4));
+            if (value != DBNull.Value)
+                reply.Write(Convert.ToSingle(value));
+            return;
         }
-        else if (value == DBNull.Value)
-            reply.Write((byte)0);
-        else if (kind == 'r')
+        if (value == DBNull.Value)
         {
-            reply.Write((byte)4);
-            reply.Write(Convert.ToSingle(value));
+            reply.Write(ulong.MaxValue);
+            return;
         }
-        else
+        byte[] text = Encoding.Unicode.GetBytes(Convert.ToString(value, CultureInfo.InvariantCulture));
+        reply.Write((ulong)text.Length);
+        if (text.Length > 0)
         {
-            reply.Write((byte)8);
-            if (kind == 'i')
-                reply.Write(Convert.ToInt64(value));
-            else
-                reply.Write(Convert.ToDouble(value));
+            reply.Write(text.Length);
+            reply.Write(text);
         }
+        reply.Write(0);
     }
 
     static void Error(BinaryWriter reply, string message)
