@@ -180,12 +180,8 @@ public static class Program
             ushort maxLength = reader.ReadUInt16();
             reader.ReadBytes(5);
             if (maxLength != 0xFFFF)
-            {
-                ushort length = reader.ReadUInt16();
-                return length == 0xFFFF ? null : Encoding.Unicode.GetString(reader.ReadBytes(length));
-            }
-            if (reader.ReadUInt64() == ulong.MaxValue)
-                return null;
+                return Encoding.Unicode.GetString(reader.ReadBytes(reader.ReadUInt16()));
+            reader.ReadUInt64();
             var text = new MemoryStream();
             for (int chunk = reader.ReadInt32(); chunk != 0; chunk = reader.ReadInt32())
                 text.Write(reader.ReadBytes(chunk));
@@ -193,10 +189,9 @@ public static class Program
         }
         if (type == 0x6D)
         {
-            reader.ReadByte();
-            byte length = reader.ReadByte();
+            reader.ReadBytes(2);
             // A real is widened through its shortest text, so 0.1f matches a stored 0.1.
-            return length == 0 ? null : double.Parse(reader.ReadSingle().ToString(CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
+            return double.Parse(reader.ReadSingle().ToString(CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
         }
         throw new NotSupportedException("Parameter type " + type + " is not supported.");
     }
@@ -211,7 +206,7 @@ public static class Program
         sql = Regex.Replace(sql, @"^\s*delete\s+(?!from\s)", "delete from ", RegexOptions.IgnoreCase);
         using var command = new SqliteCommand(sql, sqlite);
         foreach (var parameter in parameters)
-            command.Parameters.AddWithValue(parameter.Key, parameter.Value ?? DBNull.Value);
+            command.Parameters.AddWithValue(parameter.Key, parameter.Value);
         using SqliteDataReader reader = command.ExecuteReader();
         if (reader.FieldCount == 0)
         {
