@@ -70,8 +70,9 @@ public class control_insert : System.Web.UI.Page, System.Web.SessionState.IRequi
                 DropDownList1.Items.Insert(0, "No Department");
             }
         }
-        catch (Exception)
+        catch (Exception ex)
         {
+            Label1.Text = ex.Message.ToString();
         }
         finally
         {
@@ -94,13 +95,9 @@ public class control_insert : System.Web.UI.Page, System.Web.SessionState.IRequi
             SqlDataAdapter adapter = new SqlDataAdapter(command);
             DataSet data = new DataSet();
             adapter.Fill(data);
-            // An empty result leaves the grid as it was, so rows from an earlier bind stay
-            // visible.
-            if (data.Tables[0].Rows.Count > 0)
-            {
-                GridView1.DataSource = data;
-                GridView1.DataBind();
-            }
+            // An empty result is bound too, so deleting the last entry empties the grid.
+            GridView1.DataSource = data;
+            GridView1.DataBind();
         }
         catch (Exception ex)
         {
@@ -184,13 +181,13 @@ public class control_insert : System.Web.UI.Page, System.Web.SessionState.IRequi
     /// </summary>
     protected void DropDownList1_SelectedIndexChanged(object sender, EventArgs e)
     {
-        // If the prompt item is picked, its text is copied as well.
-        TextBox3.Text = DropDownList1.SelectedItem.ToString();
+        // Picking the prompt item at index 0 empties the box instead of copying the prompt.
+        TextBox3.Text = DropDownList1.SelectedIndex > 0 ? DropDownList1.SelectedItem.ToString() : "";
     }
 
     protected void DropDownList2_SelectedIndexChanged(object sender, EventArgs e)
     {
-        TextBox3.Text = DropDownList2.SelectedItem.ToString();
+        TextBox3.Text = DropDownList2.SelectedIndex > 0 ? DropDownList2.SelectedItem.ToString() : "";
     }
 
     /// <summary>
