@@ -292,8 +292,9 @@ public class control_insert : System.Web.UI.Page, System.Web.SessionState.IRequi
                 // together.
                 string query = "delete invest_all where dept=@dept and invest_name=@investName and price=@price";
                 SqlCommand command = new SqlCommand(query, connection);
-                command.Parameters.AddWithValue("@dept", deptCell.Text);
-                command.Parameters.AddWithValue("@investName", investCell.Text);
+                // The grid shows text HTML-encoded, so it is decoded back to the stored value.
+                command.Parameters.AddWithValue("@dept", Server.HtmlDecode(deptCell.Text));
+                command.Parameters.AddWithValue("@investName", Server.HtmlDecode(investCell.Text));
                 // The price is parsed back from the grid's display text. The match only works if
                 // that text converts to the same single value that was stored.
                 command.Parameters.AddWithValue("@price", Convert.ToSingle(priceCell.Text));

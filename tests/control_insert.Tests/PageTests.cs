@@ -61,9 +61,9 @@ public class PageTests : IClassFixture<Site>
     [Fact]
     public void DeleteRemovesTheRowsEntry()
     {
-        site.Reset(Departments, ("Radiology", "X-Ray", 250), ("Pathology", "Blood Sugar", 0.1));
+        site.Reset(Departments, ("Radiology", "X-Ray", 250), ("Women's Health", "Pap Smear", 0.1));
         Page page = site.Get();
-        page = site.Post(page, page.Rows.Single(row => row[1] == "Blood Sugar")[3]);
+        page = site.Post(page, page.Rows.Single(row => row[1] == "Pap Smear")[3]);
         Assert.Equal(new[] { "X-Ray" }, page.Rows.Select(row => row[1]));
     }
 
