@@ -31,9 +31,9 @@ public class control_insert : System.Web.UI.Page, System.Web.SessionState.IRequi
         // change handlers read it.
         if (!IsPostBack)
         {
-            fun();
-            show();
-            show1();
+            BindDepartments();
+            BindGrid();
+            BindFilterList();
         }
     }
 
@@ -41,7 +41,7 @@ public class control_insert : System.Web.UI.Page, System.Web.SessionState.IRequi
     /// Fills DropDownList1 from dept. It shows the text field deptname, as set when the control is
     /// built.
     /// </summary>
-    private void fun()
+    private void BindDepartments()
     {
         string connectionString = common.connect();
         SqlConnection connection = new SqlConnection(connectionString);
@@ -83,7 +83,7 @@ public class control_insert : System.Web.UI.Page, System.Web.SessionState.IRequi
     /// <summary>
     /// Binds every invest_all row to GridView1.
     /// </summary>
-    private void show()
+    private void BindGrid()
     {
         string connectionString = common.connect();
         SqlConnection connection = new SqlConnection(connectionString);
@@ -133,17 +133,17 @@ public class control_insert : System.Web.UI.Page, System.Web.SessionState.IRequi
             // message differs.
             if (rows > 0)
             {
-                // Index 0 is the prompt item inserted by fun. This assumes DropDownList1 has at
-                // least one item.
+                // Index 0 is the prompt item inserted by BindDepartments. This assumes DropDownList1
+                // has at least one item.
                 DropDownList1.SelectedIndex = 0;
                 TextBox3.Text = "";
                 TextBox1.Text = "";
                 TextBox2.Text = "";
                 Label1.Text = "Insertion Successfully Done";
-                // show1 is called again so a department that has just been used appears in the
-                // filter list DropDownList3.
-                show();
-                show1();
+                // BindFilterList is called again so a department that has just been used appears in
+                // the filter list DropDownList3.
+                BindGrid();
+                BindFilterList();
             }
             else
             {
@@ -152,8 +152,8 @@ public class control_insert : System.Web.UI.Page, System.Web.SessionState.IRequi
                 TextBox1.Text = "";
                 TextBox2.Text = "";
                 Label1.Text = "Process Faild.Try Again Later. ";
-                show();
-                show1();
+                BindGrid();
+                BindFilterList();
             }
         }
         catch (Exception ex)
@@ -231,7 +231,7 @@ public class control_insert : System.Web.UI.Page, System.Web.SessionState.IRequi
     /// <summary>
     /// Fills the filter list DropDownList3 from the departments present in invest_all.
     /// </summary>
-    private void show1()
+    private void BindFilterList()
     {
         string connectionString = common.connect();
         SqlConnection connection = new SqlConnection(connectionString);
@@ -302,11 +302,11 @@ public class control_insert : System.Web.UI.Page, System.Web.SessionState.IRequi
                 if (rows > 0)
                 {
                     Label1.Text = "";
-                    show();
+                    BindGrid();
                     // After a delete the grid is first reset to all rows, then narrowed to the
                     // department selected in DropDownList3. If that filter returns no rows, the
                     // unfiltered grid stays.
-                    show3();
+                    FilterGrid();
                 }
             }
             catch (Exception ex)
@@ -323,14 +323,14 @@ public class control_insert : System.Web.UI.Page, System.Web.SessionState.IRequi
 
     protected void DropDownList3_SelectedIndexChanged(object sender, EventArgs e)
     {
-        show3();
+        FilterGrid();
     }
 
     /// <summary>
     /// Shows only the entries for the department selected in DropDownList3, matched through its
     /// value field dept.
     /// </summary>
-    private void show3()
+    private void FilterGrid()
     {
         string connectionString = common.connect();
         SqlConnection connection = new SqlConnection(connectionString);

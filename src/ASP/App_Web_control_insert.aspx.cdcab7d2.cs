@@ -224,8 +224,8 @@ namespace ASP {
             #line hidden
             
             #line 82 "C:\xampp\htdocs\final_erp\control_insert.aspx"
-            // This must match the column name selected in fun, or DataBind fails to find the
-            // field.
+            // This must match the column name selected in BindDepartments, or DataBind fails to find
+            // the field.
             @__ctrl.DataTextField = "deptname";
             
             #line default
@@ -713,7 +713,8 @@ namespace ASP {
             #line hidden
             
             #line 125 "C:\xampp\htdocs\final_erp\control_insert.aspx"
-            // The value field is set along with the text, because show3 filters on SelectedValue.
+            // The value field is set along with the text, because FilterGrid filters on
+            // SelectedValue.
             @__ctrl.DataValueField = "dept";
             
             #line default
