@@ -72,7 +72,7 @@ public class control_insert : System.Web.UI.Page, System.Web.SessionState.IRequi
         }
         catch (Exception ex)
         {
-            Label1.Text = ex.Message.ToString();
+            Label1.Text = ex.Message;
         }
         finally
         {
@@ -101,7 +101,7 @@ public class control_insert : System.Web.UI.Page, System.Web.SessionState.IRequi
         }
         catch (Exception ex)
         {
-            Label1.Text = ex.Message.ToString();
+            Label1.Text = ex.Message;
         }
         finally
         {
@@ -158,7 +158,7 @@ public class control_insert : System.Web.UI.Page, System.Web.SessionState.IRequi
         }
         catch (Exception ex)
         {
-            Label1.Text = ex.Message.ToString();
+            Label1.Text = ex.Message;
         }
         finally
         {
@@ -219,7 +219,7 @@ public class control_insert : System.Web.UI.Page, System.Web.SessionState.IRequi
         }
         catch (Exception ex)
         {
-            Label1.Text = ex.Message.ToString();
+            Label1.Text = ex.Message;
         }
         finally
         {
@@ -258,7 +258,7 @@ public class control_insert : System.Web.UI.Page, System.Web.SessionState.IRequi
         }
         catch (Exception ex)
         {
-            Label1.Text = ex.Message.ToString();
+            Label1.Text = ex.Message;
         }
         finally
         {
@@ -311,7 +311,7 @@ public class control_insert : System.Web.UI.Page, System.Web.SessionState.IRequi
             }
             catch (Exception ex)
             {
-                Label1.Text = ex.Message.ToString();
+                Label1.Text = ex.Message;
             }
             finally
             {
@@ -341,7 +341,7 @@ public class control_insert : System.Web.UI.Page, System.Web.SessionState.IRequi
             SqlCommand command = new SqlCommand(query, connection);
             // When the prompt item is selected, its text becomes the parameter. That normally
             // matches no rows, so the grid is left unchanged.
-            command.Parameters.AddWithValue("@dept", DropDownList3.SelectedValue.ToString());
+            command.Parameters.AddWithValue("@dept", DropDownList3.SelectedValue);
             SqlDataAdapter adapter = new SqlDataAdapter(command);
             DataSet data = new DataSet();
             adapter.Fill(data);
@@ -353,7 +353,7 @@ public class control_insert : System.Web.UI.Page, System.Web.SessionState.IRequi
         }
         catch (Exception ex)
         {
-            Label1.Text = ex.Message.ToString();
+            Label1.Text = ex.Message;
         }
         finally
         {
